@@ -1,0 +1,6 @@
+namespace DataStructure
+{
+    public enum EnumAlarm
+    {
+    }
+}
